@@ -89,7 +89,7 @@ internal static unsafe partial class NativeRuntime
     private static void DefineManifest()
     {
         var manifest = Define(Game, "Facepunch", "Manifest", ObjectType);
-        var next = Properties(manifest, 100663396, true, ("LastDownloaded", DateTimeType), ("Contents", StringType));
+        Properties(manifest, 100663396, true, ("LastDownloaded", DateTimeType), ("Contents", StringType));
         var contents = FindField(manifest, "<Contents>k__BackingField");
         var lastDownloaded = FindField(manifest, "<LastDownloaded>k__BackingField");
         MethodBody loadManifest = (self, args) =>
@@ -100,7 +100,7 @@ internal static unsafe partial class NativeRuntime
         };
 
         // There is no manifest server here to download from, and no application to tell.
-        AddMethod(manifest, next, "Download", VoidType, [], true, (self, args) => IntPtr.Zero);
+        AddMethod(manifest, 100663400, "Download", VoidType, [], true, (self, args) => IntPtr.Zero);
         var iterator = Define(Game, "Facepunch", "<UpdateManifest>d__9", ObjectType, outer: manifest);
         var state = AddField(iterator, "<>1__state", Int32Type);
         AddField(iterator, "<>2__current", ObjectType);
@@ -114,7 +114,7 @@ internal static unsafe partial class NativeRuntime
             Store(state, self, (IntPtr)(&done));
             return Box(BooleanType, &more);
         });
-        AddMethod(manifest, next + 1, "UpdateManifest", ObjectType, [], true, (self, args) =>
+        AddMethod(manifest, 100663401, "UpdateManifest", ObjectType, [], true, (self, args) =>
         {
             var enumerator = New(iterator);
             int initial = 0;
@@ -122,8 +122,8 @@ internal static unsafe partial class NativeRuntime
             start.Body(enumerator, &arg);
             return enumerator;
         });
-        AddMethod(manifest, next + 2, "LoadManifest", VoidType, [StringType], true, loadManifest);
-        AddMethod(manifest, next + 3, "OnManifestLoaded", VoidType, [Define(Game, "Facepunch.Models", "Manifest", ObjectType)], true, (self, args) => IntPtr.Zero);
+        AddMethod(manifest, 100663402, "LoadManifest", VoidType, [StringType], true, loadManifest);
+        AddMethod(manifest, 100663403, "OnManifestLoaded", VoidType, [Define(Game, "Facepunch.Models", "Manifest", ObjectType)], true, (self, args) => IntPtr.Zero);
 
         var closures = Define(Game, "Facepunch", "<>c", ObjectType, outer: manifest);
         AddField(closures, "<>9", closures, isStatic: true);
