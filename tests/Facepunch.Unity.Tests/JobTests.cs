@@ -177,16 +177,17 @@ public class StaticStateJobTests
         Assert.Equal(new DateTime(2026, 1, 1, 0, 0, 0, DateTimeKind.Utc), DateTime.FromBinary(current.BuildDate.Binary));
         Assert.True(current.Valid);
 
+        var written = new[] { "git", "c0ffee", "main", "game", "fix", "dev", "2026-12-01", "7", "1234", "release", "https://ci/1234", "nightly", "agent-2" };
         var s = current.Scm;
         var d = current.Build;
         Assert.Equal(
-            new[] { "git", "c0ffee", "main", "game", "fix", "dev", "2026-12-01", "7", "1234", "release", "https://ci/1234", "nightly", "agent-2" },
+            written,
             new[] { s.Type, s.ChangeId, s.Branch, s.Repo, s.Comment, s.Author, s.Date, d.Id, d.Number, d.Tag, d.Url, d.Name, d.Node });
 
         var fields = current._Scm_k__BackingField;
         var buildFields = current._Build_k__BackingField;
         Assert.Equal(
-            new[] { "git", "c0ffee", "main", "game", "fix", "dev", "2026-12-01", "7", "1234", "release", "https://ci/1234", "nightly", "agent-2" },
+            written,
             new[] { fields._Type_k__BackingField, fields._ChangeId_k__BackingField, fields._Branch_k__BackingField, fields._Repo_k__BackingField, fields._Comment_k__BackingField, fields._Author_k__BackingField, fields._Date_k__BackingField, buildFields._Id_k__BackingField, buildFields._Number_k__BackingField, buildFields._Tag_k__BackingField, buildFields._Url_k__BackingField, buildFields._Name_k__BackingField, buildFields._Node_k__BackingField });
 
         fields._Type_k__BackingField = "svn";
