@@ -134,8 +134,7 @@ internal static unsafe partial class NativeRuntime
 
     private static NativeClass Define(string image, string ns, string name, NativeClass parent = null, bool valueType = false, NativeClass outer = null)
     {
-        var c = new NativeClass { Image = image, Namespace = ns, Name = name, Parent = parent, Outer = outer, IsValueType = valueType };
-        c.InstanceSize = parent?.InstanceSize ?? HeaderSize;
+        var c = new NativeClass { Image = image, Namespace = ns, Name = name, Parent = parent, Outer = outer, IsValueType = valueType, InstanceSize = parent?.InstanceSize ?? HeaderSize };
         Classes.Add(c);
         return c;
     }

@@ -30,7 +30,7 @@ internal sealed class NativeClass : NativeItem
     public string Image, Namespace;
     public NativeClass Parent, Outer;
     public bool IsValueType;
-    public int InstanceSize = NativeRuntime.HeaderSize;
+    public int InstanceSize;
     public readonly List<NativeField> Fields = new();
     public readonly List<NativeMethod> Methods = new();
 
