@@ -62,7 +62,6 @@ namespace Facepunch
             [CachedScanResults(RefRangeStart = 11861, RefRangeEnd = 11868, XrefRangeStart = 11861, XrefRangeEnd = 11868, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                var __this = this;
                 // The NotNull conversion fails when this wrapper has no native object, instead of
                 // calling the native method with a null instance.
                 var __arg1 = IL2CPP.Il2CppObjectBaseToPtrNotNull( this );
@@ -79,13 +78,11 @@ namespace Facepunch
             [CachedScanResults(RefRangeStart = 11869, RefRangeEnd = 11885, XrefRangeStart = 11869, XrefRangeEnd = 11885, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             set
             {
-                var __this = this;
                 var __arg1 = IL2CPP.Il2CppObjectBaseToPtrNotNull( this );
                 // One-slot argument array on the stack. A string argument is passed as its native
                 // string pointer, and a fresh native string is made from value on each call.
                 var __arg2 = stackalloc IntPtr[] { IL2CPP.ManagedStringToIl2Cpp( value ) };
-                // The setter returns void, so ___ret carries nothing.
-                var ___ret = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_set_Ident_Public_Void_String_0, __arg1, ( void** )__arg2, out var __exception );
+                IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_set_Ident_Public_Void_String_0, __arg1, ( void** )__arg2, out var __exception );
                 // Rethrows any native exception from the setter as a managed exception.
                 Il2CppException.RaiseExceptionIfNecessary( __exception );
             }
@@ -97,7 +94,6 @@ namespace Facepunch
             [CachedScanResults(RefRangeStart = 11852, RefRangeEnd = 11859, XrefRangeStart = 11852, XrefRangeEnd = 11859, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                var __this = this;
                 var __arg1 = IL2CPP.Il2CppObjectBaseToPtrNotNull( this );
                 var ___ret = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_get_MediaUrl_Public_String_0, __arg1, ( void** )null, out var __exception );
                 Il2CppException.RaiseExceptionIfNecessary( __exception );
@@ -108,10 +104,9 @@ namespace Facepunch
             [CachedScanResults(RefRangeStart = 11860, RefRangeEnd = 11861, XrefRangeStart = 11860, XrefRangeEnd = 11861, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             set
             {
-                var __this = this;
                 var __arg1 = IL2CPP.Il2CppObjectBaseToPtrNotNull( this );
                 var __arg2 = stackalloc IntPtr[] { IL2CPP.ManagedStringToIl2Cpp( value ) };
-                var ___ret = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_set_MediaUrl_Public_Void_String_0, __arg1, ( void** )__arg2, out var __exception );
+                IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_set_MediaUrl_Public_Void_String_0, __arg1, ( void** )__arg2, out var __exception );
                 Il2CppException.RaiseExceptionIfNecessary( __exception );
             }
         }
@@ -121,7 +116,6 @@ namespace Facepunch
             [CallerCount(0)]
             get
             {
-                var __this = this;
                 var __arg1 = IL2CPP.Il2CppObjectBaseToPtrNotNull( this );
                 var ___ret = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_get_TitleText_Public_String_0, __arg1, ( void** )null, out var __exception );
                 Il2CppException.RaiseExceptionIfNecessary( __exception );
@@ -132,10 +126,9 @@ namespace Facepunch
             [CachedScanResults(RefRangeStart = 94976, RefRangeEnd = 94977, XrefRangeStart = 94976, XrefRangeEnd = 94977, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             set
             {
-                var __this = this;
                 var __arg1 = IL2CPP.Il2CppObjectBaseToPtrNotNull( this );
                 var __arg2 = stackalloc IntPtr[] { IL2CPP.ManagedStringToIl2Cpp( value ) };
-                var ___ret = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_set_TitleText_Public_Void_String_0, __arg1, ( void** )__arg2, out var __exception );
+                IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_set_TitleText_Public_Void_String_0, __arg1, ( void** )__arg2, out var __exception );
                 Il2CppException.RaiseExceptionIfNecessary( __exception );
             }
         }
@@ -146,7 +139,6 @@ namespace Facepunch
             [CachedScanResults(RefRangeStart = 14299, RefRangeEnd = 14300, XrefRangeStart = 14299, XrefRangeEnd = 14300, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                var __this = this;
                 var __arg1 = IL2CPP.Il2CppObjectBaseToPtrNotNull( this );
                 var ___ret = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_get_ActionText_Public_String_0, __arg1, ( void** )null, out var __exception );
                 Il2CppException.RaiseExceptionIfNecessary( __exception );
@@ -157,10 +149,9 @@ namespace Facepunch
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             set
             {
-                var __this = this;
                 var __arg1 = IL2CPP.Il2CppObjectBaseToPtrNotNull( this );
                 var __arg2 = stackalloc IntPtr[] { IL2CPP.ManagedStringToIl2Cpp( value ) };
-                var ___ret = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_set_ActionText_Public_Void_String_0, __arg1, ( void** )__arg2, out var __exception );
+                IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_set_ActionText_Public_Void_String_0, __arg1, ( void** )__arg2, out var __exception );
                 Il2CppException.RaiseExceptionIfNecessary( __exception );
             }
         }
@@ -171,7 +162,6 @@ namespace Facepunch
             [CachedScanResults(RefRangeStart = 14300, RefRangeEnd = 14312, XrefRangeStart = 14300, XrefRangeEnd = 14312, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                var __this = this;
                 var __arg1 = IL2CPP.Il2CppObjectBaseToPtrNotNull( this );
                 var ___ret = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_get_TargetUrl_Public_String_0, __arg1, ( void** )null, out var __exception );
                 Il2CppException.RaiseExceptionIfNecessary( __exception );
@@ -182,10 +172,9 @@ namespace Facepunch
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             set
             {
-                var __this = this;
                 var __arg1 = IL2CPP.Il2CppObjectBaseToPtrNotNull( this );
                 var __arg2 = stackalloc IntPtr[] { IL2CPP.ManagedStringToIl2Cpp( value ) };
-                var ___ret = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_set_TargetUrl_Public_Void_String_0, __arg1, ( void** )__arg2, out var __exception );
+                IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_set_TargetUrl_Public_Void_String_0, __arg1, ( void** )__arg2, out var __exception );
                 Il2CppException.RaiseExceptionIfNecessary( __exception );
             }
         }
@@ -196,7 +185,6 @@ namespace Facepunch
             [CachedScanResults(RefRangeStart = 11989, RefRangeEnd = 11995, XrefRangeStart = 11989, XrefRangeEnd = 11995, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get
             {
-                var __this = this;
                 var __arg1 = IL2CPP.Il2CppObjectBaseToPtrNotNull( this );
                 var ___ret = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_get_Conditions_Public_String_0, __arg1, ( void** )null, out var __exception );
                 Il2CppException.RaiseExceptionIfNecessary( __exception );
@@ -207,10 +195,9 @@ namespace Facepunch
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             set
             {
-                var __this = this;
                 var __arg1 = IL2CPP.Il2CppObjectBaseToPtrNotNull( this );
                 var __arg2 = stackalloc IntPtr[] { IL2CPP.ManagedStringToIl2Cpp( value ) };
-                var ___ret = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_set_Conditions_Public_Void_String_0, __arg1, ( void** )__arg2, out var __exception );
+                IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_set_Conditions_Public_Void_String_0, __arg1, ( void** )__arg2, out var __exception );
                 Il2CppException.RaiseExceptionIfNecessary( __exception );
             }
         }
@@ -224,7 +211,6 @@ namespace Facepunch
             [CallerCount(0)]
             get
             {
-                var __this = this;
                 var __arg1 = IL2CPP.Il2CppObjectBaseToPtrNotNull( this );
                 // Chance is read through the native getter, so any logic in it runs, unlike the
                 // backing-field read.
@@ -232,7 +218,7 @@ namespace Facepunch
                 Il2CppException.RaiseExceptionIfNecessary( __exception );
                 // il2cpp_runtime_invoke hands value-type results back boxed. The unbox yields a
                 // pointer to the raw 8-byte double inside the box, which is then read directly.
-                return *( Double* )( IntPtr )IL2CPP.il2cpp_object_unbox( ___ret );
+                return *( Double* )IL2CPP.il2cpp_object_unbox( ___ret );
             }
         }
 
@@ -241,9 +227,8 @@ namespace Facepunch
         [CachedScanResults(RefRangeStart = 8738, RefRangeEnd = 9982, XrefRangeStart = 8738, XrefRangeEnd = 9982, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe Hero() : this( IL2CPP.il2cpp_object_new( Il2CppClassPointerStore<Hero>.NativeClassPtr ) )
         {
-            var __this = this;
             // Without this call the native fields keep their zeroed defaults.
-            var ___ret = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), ( void** )null, out var __exception );
+            IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), ( void** )null, out var __exception );
             Il2CppException.RaiseExceptionIfNecessary( __exception );
         }
 
