@@ -50,15 +50,14 @@ public class AccountNotice : Il2CppSystem.Object
 			// This call is made only for its check: it throws when the wrapper's native pointer is
 			// null, before anything is invoked.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exc = default(IntPtr);
-			void** parms = null;
+			IntPtr exc;
 			// The native getter returns an int, so il2cpp_runtime_invoke hands it back boxed. The
 			// value is read out of the box below.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NoticeId_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NoticeId_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// This must run before the unbox. When the native getter throws, the result is no
 			// usable box, and the native exception is rethrown here as a managed one.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -73,11 +72,10 @@ public class AccountNotice : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exc = default(IntPtr);
-			void** parms = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Created_Public_DateTime_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out exc);
+			IntPtr exc;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Created_Public_DateTime_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(Il2CppSystem.DateTime*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(Il2CppSystem.DateTime*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -87,9 +85,8 @@ public class AccountNotice : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exc = default(IntPtr);
-			void** parms = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Json_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out exc);
+			IntPtr exc;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Json_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native getter returns a native string object, which is converted to a managed
 			// string here.
@@ -100,7 +97,7 @@ public class AccountNotice : Il2CppSystem.Object
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exc = default(IntPtr);
+			IntPtr exc;
 			// There is one slot per native parameter. A string argument goes in as the pointer to
 			// a native string built from value.
 			void** parms = stackalloc void*[1];
@@ -120,9 +117,8 @@ public class AccountNotice : Il2CppSystem.Object
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exc = default(IntPtr);
-			void** parms = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Seen_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out exc);
+			IntPtr exc;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Seen_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -131,7 +127,7 @@ public class AccountNotice : Il2CppSystem.Object
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr exc = default(IntPtr);
+			IntPtr exc;
 			void** parms = stackalloc void*[1];
 			parms[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Seen_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out exc);
@@ -149,9 +145,8 @@ public class AccountNotice : Il2CppSystem.Object
 	public unsafe AccountNotice()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AccountNotice>.NativeClassPtr))
 	{
-		IntPtr exc = default(IntPtr);
-		void** parms = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parms, out exc);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -199,14 +194,14 @@ public class AccountNotice : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NoticeId_k__BackingField));
-			return *(int*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NoticeId_k__BackingField));
+			return *(int*)intPtr;
 		}
 		set
 		{
 			// An int holds no reference, so a plain store is enough here.
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NoticeId_k__BackingField));
-			*(int*)(void*)intPtr = value;
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NoticeId_k__BackingField));
+			*(int*)intPtr = value;
 		}
 	}
 
@@ -214,13 +209,13 @@ public class AccountNotice : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Created_k__BackingField));
-			return *(Il2CppSystem.DateTime*)(void*)intPtr;
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Created_k__BackingField));
+			return *(Il2CppSystem.DateTime*)intPtr;
 		}
 		set
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Created_k__BackingField));
-			*(Il2CppSystem.DateTime*)(void*)intPtr = value;
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Created_k__BackingField));
+			*(Il2CppSystem.DateTime*)intPtr = value;
 		}
 	}
 
@@ -228,15 +223,15 @@ public class AccountNotice : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Json_k__BackingField));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Json_k__BackingField));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The string reference is stored through the GC write barrier so the native collector
 			// sees the new reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Json_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Json_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -244,13 +239,13 @@ public class AccountNotice : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Seen_k__BackingField));
-			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Seen_k__BackingField));
+			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Seen_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Seen_k__BackingField)), IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 }
