@@ -48,7 +48,7 @@ public class BuildInfo : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// Unboxing yields a pointer to the boxed payload. Reading it as int is valid only
 			// while the native getter returns a 32-bit int.
-			return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(value)).ToPointer();
+			return *(int*)IL2CPP.il2cpp_object_unbox(value);
 		}
 	}
 
@@ -64,7 +64,7 @@ public class BuildInfo : Il2CppSystem.Object
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// The payload is copied as the runtime's own DateTime struct, not System.DateTime, so
 			// callers needing the latter must convert it themselves.
-			return *(Il2CppSystem.DateTime*)((IntPtr)IL2CPP.il2cpp_object_unbox(value)).ToPointer();
+			return *(Il2CppSystem.DateTime*)IL2CPP.il2cpp_object_unbox(value);
 		}
 	}
 
@@ -78,9 +78,8 @@ public class BuildInfo : Il2CppSystem.Object
 			IntPtr ptr;
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.NativeMethodInfoPtr_get_Scm_Public_ScmInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
-			IntPtr intPtr = value;
 			// Zero maps to null rather than to a wrapper around a zero pointer.
-			return (intPtr != IntPtr.Zero) ? new BuildInfo.ScmInfo(intPtr) : null;
+			return (value != IntPtr.Zero) ? new BuildInfo.ScmInfo(value) : null;
 		}
 		[CallerCount(1)]
 		[CachedScanResults(RefRangeStart = 11860, RefRangeEnd = 11861, XrefRangeStart = 11860, XrefRangeEnd = 11861, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -112,9 +111,8 @@ public class BuildInfo : Il2CppSystem.Object
 			IntPtr ptr;
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.NativeMethodInfoPtr_get_Build_Public_BuildDesc_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
-			IntPtr intPtr = value;
 			// As with Scm, a zero result becomes null.
-			return (intPtr != IntPtr.Zero) ? new BuildInfo.BuildDesc(intPtr) : null;
+			return (value != IntPtr.Zero) ? new BuildInfo.BuildDesc(value) : null;
 		}
 		[CallerCount(1)]
 		[CachedScanResults(RefRangeStart = 94976, RefRangeEnd = 94977, XrefRangeStart = 94976, XrefRangeEnd = 94977, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -142,7 +140,7 @@ public class BuildInfo : Il2CppSystem.Object
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.NativeMethodInfoPtr_get_Valid_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// The boxed payload is read as a one-byte bool, matching a native bool return.
-			return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(value)).ToPointer();
+			return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 		}
 	}
 
@@ -157,11 +155,11 @@ public class BuildInfo : Il2CppSystem.Object
 		{
 			IntPtr ptr;
 			// A static method, so the instance argument is zero and no argument array is passed.
-			IntPtr key = IL2CPP.il2cpp_runtime_invoke(BuildInfo.NativeMethodInfoPtr_get_Current_Public_Static_BuildInfo_0, (IntPtr)0, (void**)null, out ptr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.NativeMethodInfoPtr_get_Current_Public_Static_BuildInfo_0, IntPtr.Zero, (void**)null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// A zero pointer means the native getter returned null. A wrapper is built only for a
 			// non-zero pointer, so callers must be ready for null.
-			return (key != IntPtr.Zero) ? new BuildInfo(key) : null;
+			return (value != IntPtr.Zero) ? new BuildInfo(value) : null;
 		}
 	}
 
@@ -226,12 +224,12 @@ public class BuildInfo : Il2CppSystem.Object
 			// The field address is the object pointer plus the offset the runtime reports. For
 			// example, an object at 0x2000 with offset 0x18 gives 0x2018. The offset is fetched
 			// again on every access.
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.NativeFieldInfoPtr__Date_k__BackingField));
-			return *(int*)ptr.ToPointer();
+			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.NativeFieldInfoPtr__Date_k__BackingField));
+			return *(int*)ptr;
 		}
 		set
 		{
-			*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.NativeFieldInfoPtr__Date_k__BackingField)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.NativeFieldInfoPtr__Date_k__BackingField)) = value;
 		}
 	}
 
@@ -242,8 +240,8 @@ public class BuildInfo : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.NativeFieldInfoPtr__Scm_k__BackingField));
-			IntPtr intPtr = *(IntPtr*)ptr.ToPointer();
+			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.NativeFieldInfoPtr__Scm_k__BackingField));
+			IntPtr intPtr = *(IntPtr*)ptr;
 			// The stored pointer may be zero, which becomes null here.
 			return (intPtr != IntPtr.Zero) ? new BuildInfo.ScmInfo(intPtr) : null;
 		}
@@ -263,8 +261,8 @@ public class BuildInfo : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.NativeFieldInfoPtr__Build_k__BackingField));
-			IntPtr intPtr = *(IntPtr*)ptr.ToPointer();
+			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.NativeFieldInfoPtr__Build_k__BackingField));
+			IntPtr intPtr = *(IntPtr*)ptr;
 			return (intPtr != IntPtr.Zero) ? new BuildInfo.BuildDesc(intPtr) : null;
 		}
 		set
@@ -282,12 +280,12 @@ public class BuildInfo : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.NativeFieldInfoPtr__Valid_k__BackingField));
-			return *(bool*)ptr.ToPointer();
+			IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.NativeFieldInfoPtr__Valid_k__BackingField));
+			return *(bool*)ptr;
 		}
 		set
 		{
-			*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.NativeFieldInfoPtr__Valid_k__BackingField)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.NativeFieldInfoPtr__Valid_k__BackingField)) = value;
 		}
 	}
 
@@ -302,9 +300,8 @@ public class BuildInfo : Il2CppSystem.Object
 			IntPtr value;
 			// The runtime copies the static field's value into the local, which then holds the
 			// object pointer.
-			IL2CPP.il2cpp_field_static_get_value(BuildInfo.NativeFieldInfoPtr__current, (void*)(&value));
-			IntPtr intPtr = value;
-			return (intPtr != IntPtr.Zero) ? new BuildInfo(intPtr) : null;
+			IL2CPP.il2cpp_field_static_get_value(BuildInfo.NativeFieldInfoPtr__current, &value);
+			return (value != IntPtr.Zero) ? new BuildInfo(value) : null;
 		}
 		set
 		{
@@ -598,8 +595,8 @@ public class BuildInfo : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.ScmInfo.NativeFieldInfoPtr__Type_k__BackingField));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr.ToPointer());
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.ScmInfo.NativeFieldInfoPtr__Type_k__BackingField));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
 			}
 			set
 			{
@@ -614,8 +611,8 @@ public class BuildInfo : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.ScmInfo.NativeFieldInfoPtr__ChangeId_k__BackingField));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr.ToPointer());
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.ScmInfo.NativeFieldInfoPtr__ChangeId_k__BackingField));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
 			}
 			set
 			{
@@ -628,8 +625,8 @@ public class BuildInfo : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.ScmInfo.NativeFieldInfoPtr__Branch_k__BackingField));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr.ToPointer());
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.ScmInfo.NativeFieldInfoPtr__Branch_k__BackingField));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
 			}
 			set
 			{
@@ -642,8 +639,8 @@ public class BuildInfo : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.ScmInfo.NativeFieldInfoPtr__Repo_k__BackingField));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr.ToPointer());
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.ScmInfo.NativeFieldInfoPtr__Repo_k__BackingField));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
 			}
 			set
 			{
@@ -656,8 +653,8 @@ public class BuildInfo : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.ScmInfo.NativeFieldInfoPtr__Comment_k__BackingField));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr.ToPointer());
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.ScmInfo.NativeFieldInfoPtr__Comment_k__BackingField));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
 			}
 			set
 			{
@@ -670,8 +667,8 @@ public class BuildInfo : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.ScmInfo.NativeFieldInfoPtr__Author_k__BackingField));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr.ToPointer());
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.ScmInfo.NativeFieldInfoPtr__Author_k__BackingField));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
 			}
 			set
 			{
@@ -684,8 +681,8 @@ public class BuildInfo : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.ScmInfo.NativeFieldInfoPtr__Date_k__BackingField));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr.ToPointer());
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.ScmInfo.NativeFieldInfoPtr__Date_k__BackingField));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
 			}
 			set
 			{
@@ -943,8 +940,8 @@ public class BuildInfo : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.BuildDesc.NativeFieldInfoPtr__Id_k__BackingField));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr.ToPointer());
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.BuildDesc.NativeFieldInfoPtr__Id_k__BackingField));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
 			}
 			set
 			{
@@ -957,8 +954,8 @@ public class BuildInfo : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.BuildDesc.NativeFieldInfoPtr__Number_k__BackingField));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr.ToPointer());
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.BuildDesc.NativeFieldInfoPtr__Number_k__BackingField));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
 			}
 			set
 			{
@@ -971,8 +968,8 @@ public class BuildInfo : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.BuildDesc.NativeFieldInfoPtr__Tag_k__BackingField));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr.ToPointer());
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.BuildDesc.NativeFieldInfoPtr__Tag_k__BackingField));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
 			}
 			set
 			{
@@ -985,8 +982,8 @@ public class BuildInfo : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.BuildDesc.NativeFieldInfoPtr__Url_k__BackingField));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr.ToPointer());
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.BuildDesc.NativeFieldInfoPtr__Url_k__BackingField));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
 			}
 			set
 			{
@@ -999,8 +996,8 @@ public class BuildInfo : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.BuildDesc.NativeFieldInfoPtr__Name_k__BackingField));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr.ToPointer());
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.BuildDesc.NativeFieldInfoPtr__Name_k__BackingField));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
 			}
 			set
 			{
@@ -1013,8 +1010,8 @@ public class BuildInfo : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.BuildDesc.NativeFieldInfoPtr__Node_k__BackingField));
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr.ToPointer());
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BuildInfo.BuildDesc.NativeFieldInfoPtr__Node_k__BackingField));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)ptr);
 			}
 			set
 			{
