@@ -20,7 +20,7 @@ public class SceneField : Il2CppSystem.Object
         get
         {
             IntPtr exception;
-            var value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SceneName_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            var value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SceneName_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             // A native exception is rethrown here before the returned pointer is used.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(value);
@@ -33,8 +33,8 @@ public class SceneField : Il2CppSystem.Object
         {
             // The field offset is resolved at run time, so this follows the native layout rather
             // than a fixed constant.
-            var bptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sceneAsset));
-            var intPtr = *(IntPtr*)bptr;
+            var fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sceneAsset));
+            var intPtr = *(IntPtr*)fieldPtr;
             UnityEngine.Object value;
             // A zero pointer means the native field is empty, so null is returned instead of a
             // wrapper around zero.
@@ -54,11 +54,10 @@ public class SceneField : Il2CppSystem.Object
         {
             var pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var intPtr = (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sceneAsset));
-            var value2 = value;
             // The write barrier keeps the native garbage collector aware of the new reference,
             // which a plain pointer store would not. A null value stores zero and clears the
             // field.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, intPtr, IL2CPP.Il2CppObjectBaseToPtr(value2));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, intPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -66,8 +65,8 @@ public class SceneField : Il2CppSystem.Object
     {
         get
         {
-            var bptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sceneName));
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)bptr);
+            var fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sceneName));
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldPtr);
         }
 
         set
@@ -87,9 +86,9 @@ public class SceneField : Il2CppSystem.Object
         // pointer.
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(sceneField);
-        IntPtr intPtr;
-        var value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_String_SceneField_0, IntPtr.Zero, (void**)args, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr exception;
+        var value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_String_SceneField_0, IntPtr.Zero, (void**)args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         return IL2CPP.Il2CppStringToManaged(value);
     }
 
@@ -98,9 +97,9 @@ public class SceneField : Il2CppSystem.Object
     public unsafe SceneField()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SceneField>.NativeClassPtr))
     {
-        IntPtr intPtr;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IntPtr exception;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
