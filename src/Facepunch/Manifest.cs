@@ -12,7 +12,7 @@ namespace Facepunch
 			{
 				IntPtr exception;
 				// A static member is invoked with a zero instance pointer and no argument array.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(Manifest.NativeMethodInfoPtr_LastDownloaded_Public_Static_DateTime_0, IntPtr.Zero, (void**)null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(Manifest.NativeMethodInfoPtr_LastDownloaded_Public_Static_DateTime_0, IntPtr.Zero, null, out exception);
 				// A native exception comes back through the out pointer rather than unwinding, so
 				// it must be checked here or it is silently lost.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -27,7 +27,7 @@ namespace Facepunch
 			get
 			{
 				IntPtr exception;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(Manifest.NativeMethodInfoPtr_Contents_Public_Static_String_0, IntPtr.Zero, (void**)null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(Manifest.NativeMethodInfoPtr_Contents_Public_Static_String_0, IntPtr.Zero, null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return IL2CPP.Il2CppStringToManaged(result);
 			}
@@ -52,7 +52,7 @@ namespace Facepunch
 		public unsafe static void Download()
 		{
 			IntPtr exception;
-			IL2CPP.il2cpp_runtime_invoke(Manifest.NativeMethodInfoPtr_Download_Internal_Static_void_0, IntPtr.Zero, (void**)null, out exception);
+			IL2CPP.il2cpp_runtime_invoke(Manifest.NativeMethodInfoPtr_Download_Internal_Static_void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -62,7 +62,7 @@ namespace Facepunch
 		public unsafe static Il2CppSystem.Collections.IEnumerator UpdateManifest()
 		{
 			IntPtr exception;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Manifest.NativeMethodInfoPtr_UpdateManifest_Private_Static_IEnumerator_0, IntPtr.Zero, (void**)null, out exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(Manifest.NativeMethodInfoPtr_UpdateManifest_Private_Static_IEnumerator_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer becomes null instead of a wrapper around nothing.
 			return (result == IntPtr.Zero) ? null : new Il2CppSystem.Collections.IEnumerator(result);
@@ -118,7 +118,7 @@ namespace Facepunch
 				Il2CppSystem.DateTime result;
 				// The DateTime value type is copied straight into the local's storage, so no
 				// unboxing is needed.
-				IL2CPP.il2cpp_field_static_get_value(Manifest.NativeFieldInfoPtr__LastDownloaded_k__BackingField, (void*)(&result));
+				IL2CPP.il2cpp_field_static_get_value(Manifest.NativeFieldInfoPtr__LastDownloaded_k__BackingField, &result);
 				return result;
 			}
 		}
@@ -130,7 +130,7 @@ namespace Facepunch
 				IntPtr value;
 				// A reference field yields a native string pointer, which is then converted to a
 				// managed string.
-				IL2CPP.il2cpp_field_static_get_value(Manifest.NativeFieldInfoPtr__Contents_k__BackingField, (void*)(&value));
+				IL2CPP.il2cpp_field_static_get_value(Manifest.NativeFieldInfoPtr__Contents_k__BackingField, &value);
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
 			set
@@ -176,7 +176,7 @@ namespace Facepunch
 			public unsafe __c() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Manifest.__c>.NativeClassPtr))
 			{
 				IntPtr exception;
-				IL2CPP.il2cpp_runtime_invoke(Manifest.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IL2CPP.il2cpp_runtime_invoke(Manifest.__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -202,7 +202,7 @@ namespace Facepunch
 				get
 				{
 					IntPtr value;
-					IL2CPP.il2cpp_field_static_get_value(Manifest.__c.NativeFieldInfoPtr___9, (void*)(&value));
+					IL2CPP.il2cpp_field_static_get_value(Manifest.__c.NativeFieldInfoPtr___9, &value);
 					// A zero field value yields null, which keeps the null state of the native
 					// field.
 					return (value == IntPtr.Zero) ? null : new Manifest.__c(value);
@@ -218,7 +218,7 @@ namespace Facepunch
 				get
 				{
 					IntPtr value;
-					IL2CPP.il2cpp_field_static_get_value(Manifest.__c.NativeFieldInfoPtr___9__9_0, (void*)(&value));
+					IL2CPP.il2cpp_field_static_get_value(Manifest.__c.NativeFieldInfoPtr___9__9_0, &value);
 					return (value == IntPtr.Zero) ? null : new Il2CppSystem.Action<string>(value);
 				}
 				set
@@ -325,7 +325,7 @@ namespace Facepunch
 				// Throws before invoking if the wrapper holds no native object.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(Manifest._UpdateManifest_d__9.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(Manifest._UpdateManifest_d__9.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The bool result comes back boxed and is unboxed before it is read.
 				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
