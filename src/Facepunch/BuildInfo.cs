@@ -44,7 +44,7 @@ public class BuildInfo : Il2CppSystem.Object
 			IntPtr ptr;
 			// Value-type results come back boxed. A native exception is written to the out slot
 			// instead of being thrown, so the check below must run before the result is used.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.NativeMethodInfoPtr_get_Date_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.NativeMethodInfoPtr_get_Date_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// Unboxing yields a pointer to the boxed payload. Reading it as int is valid only
 			// while the native getter returns a 32-bit int.
@@ -60,7 +60,7 @@ public class BuildInfo : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.NativeMethodInfoPtr_get_BuildDate_Public_DateTime_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.NativeMethodInfoPtr_get_BuildDate_Public_DateTime_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// The payload is copied as the runtime's own DateTime struct, not System.DateTime, so
 			// callers needing the latter must convert it themselves.
@@ -76,7 +76,7 @@ public class BuildInfo : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.NativeMethodInfoPtr_get_Scm_Public_ScmInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.NativeMethodInfoPtr_get_Scm_Public_ScmInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// Zero maps to null rather than to a wrapper around a zero pointer.
 			return (value != IntPtr.Zero) ? new BuildInfo.ScmInfo(value) : null;
@@ -109,7 +109,7 @@ public class BuildInfo : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.NativeMethodInfoPtr_get_Build_Public_BuildDesc_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.NativeMethodInfoPtr_get_Build_Public_BuildDesc_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// As with Scm, a zero result becomes null.
 			return (value != IntPtr.Zero) ? new BuildInfo.BuildDesc(value) : null;
@@ -137,7 +137,7 @@ public class BuildInfo : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.NativeMethodInfoPtr_get_Valid_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.NativeMethodInfoPtr_get_Valid_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// The boxed payload is read as a one-byte bool, matching a native bool return.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(value);
@@ -155,7 +155,7 @@ public class BuildInfo : Il2CppSystem.Object
 		{
 			IntPtr ptr;
 			// A static method, so the instance argument is zero and no argument array is passed.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.NativeMethodInfoPtr_get_Current_Public_Static_BuildInfo_0, IntPtr.Zero, (void**)null, out ptr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.NativeMethodInfoPtr_get_Current_Public_Static_BuildInfo_0, IntPtr.Zero, null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// A zero pointer means the native getter returned null. A wrapper is built only for a
 			// non-zero pointer, so callers must be ready for null.
@@ -168,7 +168,7 @@ public class BuildInfo : Il2CppSystem.Object
 	public unsafe BuildInfo() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BuildInfo>.NativeClassPtr))
 	{
 		IntPtr ptr;
-		IL2CPP.il2cpp_runtime_invoke(BuildInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
+		IL2CPP.il2cpp_runtime_invoke(BuildInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		// If the native constructor throws, the exception surfaces here after the native object
 		// has already been allocated.
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -350,7 +350,7 @@ public class BuildInfo : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.ScmInfo.NativeMethodInfoPtr_get_Type_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.ScmInfo.NativeMethodInfoPtr_get_Type_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
@@ -380,7 +380,7 @@ public class BuildInfo : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.ScmInfo.NativeMethodInfoPtr_get_ChangeId_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.ScmInfo.NativeMethodInfoPtr_get_ChangeId_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
@@ -407,7 +407,7 @@ public class BuildInfo : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.ScmInfo.NativeMethodInfoPtr_get_Branch_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.ScmInfo.NativeMethodInfoPtr_get_Branch_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
@@ -435,7 +435,7 @@ public class BuildInfo : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.ScmInfo.NativeMethodInfoPtr_get_Repo_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.ScmInfo.NativeMethodInfoPtr_get_Repo_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
@@ -463,7 +463,7 @@ public class BuildInfo : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.ScmInfo.NativeMethodInfoPtr_get_Comment_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.ScmInfo.NativeMethodInfoPtr_get_Comment_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
@@ -491,7 +491,7 @@ public class BuildInfo : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.ScmInfo.NativeMethodInfoPtr_get_Author_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.ScmInfo.NativeMethodInfoPtr_get_Author_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
@@ -520,7 +520,7 @@ public class BuildInfo : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.ScmInfo.NativeMethodInfoPtr_get_Date_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.ScmInfo.NativeMethodInfoPtr_get_Date_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
@@ -542,7 +542,7 @@ public class BuildInfo : Il2CppSystem.Object
 		public unsafe ScmInfo() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BuildInfo.ScmInfo>.NativeClassPtr))
 		{
 			IntPtr ptr;
-			IL2CPP.il2cpp_runtime_invoke(BuildInfo.ScmInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
+			IL2CPP.il2cpp_runtime_invoke(BuildInfo.ScmInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -730,7 +730,7 @@ public class BuildInfo : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.BuildDesc.NativeMethodInfoPtr_get_Id_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.BuildDesc.NativeMethodInfoPtr_get_Id_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
@@ -759,7 +759,7 @@ public class BuildInfo : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.BuildDesc.NativeMethodInfoPtr_get_Number_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.BuildDesc.NativeMethodInfoPtr_get_Number_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
@@ -786,7 +786,7 @@ public class BuildInfo : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.BuildDesc.NativeMethodInfoPtr_get_Tag_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.BuildDesc.NativeMethodInfoPtr_get_Tag_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
@@ -814,7 +814,7 @@ public class BuildInfo : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.BuildDesc.NativeMethodInfoPtr_get_Url_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.BuildDesc.NativeMethodInfoPtr_get_Url_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
@@ -842,7 +842,7 @@ public class BuildInfo : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.BuildDesc.NativeMethodInfoPtr_get_Name_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.BuildDesc.NativeMethodInfoPtr_get_Name_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
@@ -870,7 +870,7 @@ public class BuildInfo : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.BuildDesc.NativeMethodInfoPtr_get_Node_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BuildInfo.BuildDesc.NativeMethodInfoPtr_get_Node_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
@@ -892,7 +892,7 @@ public class BuildInfo : Il2CppSystem.Object
 		public unsafe BuildDesc() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BuildInfo.BuildDesc>.NativeClassPtr))
 		{
 			IntPtr ptr;
-			IL2CPP.il2cpp_runtime_invoke(BuildInfo.BuildDesc.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
+			IL2CPP.il2cpp_runtime_invoke(BuildInfo.BuildDesc.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 

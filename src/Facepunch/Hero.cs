@@ -66,7 +66,7 @@ namespace Facepunch
                 // calling the native method with a null instance.
                 var __arg1 = IL2CPP.Il2CppObjectBaseToPtrNotNull( this );
                 // The getter takes no arguments, so the argument array is null.
-                var ___ret = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_get_Ident_Public_String_0, __arg1, ( void** )null, out var __exception );
+                var ___ret = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_get_Ident_Public_String_0, __arg1, null, out var __exception );
                 // A native exception is rethrown as a managed one. This must run before ___ret is
                 // used, since the result is not meaningful when the call threw.
                 Il2CppException.RaiseExceptionIfNecessary( __exception );
@@ -95,7 +95,7 @@ namespace Facepunch
             get
             {
                 var __arg1 = IL2CPP.Il2CppObjectBaseToPtrNotNull( this );
-                var ___ret = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_get_MediaUrl_Public_String_0, __arg1, ( void** )null, out var __exception );
+                var ___ret = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_get_MediaUrl_Public_String_0, __arg1, null, out var __exception );
                 Il2CppException.RaiseExceptionIfNecessary( __exception );
                 return IL2CPP.Il2CppStringToManaged( ___ret );
             }
@@ -117,7 +117,7 @@ namespace Facepunch
             get
             {
                 var __arg1 = IL2CPP.Il2CppObjectBaseToPtrNotNull( this );
-                var ___ret = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_get_TitleText_Public_String_0, __arg1, ( void** )null, out var __exception );
+                var ___ret = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_get_TitleText_Public_String_0, __arg1, null, out var __exception );
                 Il2CppException.RaiseExceptionIfNecessary( __exception );
                 return IL2CPP.Il2CppStringToManaged( ___ret );
             }
@@ -140,7 +140,7 @@ namespace Facepunch
             get
             {
                 var __arg1 = IL2CPP.Il2CppObjectBaseToPtrNotNull( this );
-                var ___ret = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_get_ActionText_Public_String_0, __arg1, ( void** )null, out var __exception );
+                var ___ret = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_get_ActionText_Public_String_0, __arg1, null, out var __exception );
                 Il2CppException.RaiseExceptionIfNecessary( __exception );
                 return IL2CPP.Il2CppStringToManaged( ___ret );
             }
@@ -163,7 +163,7 @@ namespace Facepunch
             get
             {
                 var __arg1 = IL2CPP.Il2CppObjectBaseToPtrNotNull( this );
-                var ___ret = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_get_TargetUrl_Public_String_0, __arg1, ( void** )null, out var __exception );
+                var ___ret = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_get_TargetUrl_Public_String_0, __arg1, null, out var __exception );
                 Il2CppException.RaiseExceptionIfNecessary( __exception );
                 return IL2CPP.Il2CppStringToManaged( ___ret );
             }
@@ -186,7 +186,7 @@ namespace Facepunch
             get
             {
                 var __arg1 = IL2CPP.Il2CppObjectBaseToPtrNotNull( this );
-                var ___ret = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_get_Conditions_Public_String_0, __arg1, ( void** )null, out var __exception );
+                var ___ret = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_get_Conditions_Public_String_0, __arg1, null, out var __exception );
                 Il2CppException.RaiseExceptionIfNecessary( __exception );
                 return IL2CPP.Il2CppStringToManaged( ___ret );
             }
@@ -214,7 +214,7 @@ namespace Facepunch
                 var __arg1 = IL2CPP.Il2CppObjectBaseToPtrNotNull( this );
                 // Chance is read through the native getter, so any logic in it runs, unlike the
                 // backing-field read.
-                var ___ret = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_get_Chance_Public_Double_0, __arg1, ( void** )null, out var __exception );
+                var ___ret = IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr_get_Chance_Public_Double_0, __arg1, null, out var __exception );
                 Il2CppException.RaiseExceptionIfNecessary( __exception );
                 // il2cpp_runtime_invoke hands value-type results back boxed. The unbox yields a
                 // pointer to the raw 8-byte double inside the box, which is then read directly.
@@ -228,7 +228,7 @@ namespace Facepunch
         public unsafe Hero() : this( IL2CPP.il2cpp_object_new( Il2CppClassPointerStore<Hero>.NativeClassPtr ) )
         {
             // Without this call the native fields keep their zeroed defaults.
-            IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), ( void** )null, out var __exception );
+            IL2CPP.il2cpp_runtime_invoke( NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull( this ), null, out var __exception );
             Il2CppException.RaiseExceptionIfNecessary( __exception );
         }
 
