@@ -18,12 +18,12 @@ namespace Cpp2IlInjected
         /// alone does not run constructor code.
         /// </summary>
         [CallerCount(0)]
-        public unsafe FieldOffsetAttribute() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<FieldOffsetAttribute>.NativeClassPtr))
+        public unsafe FieldOffsetAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FieldOffsetAttribute>.NativeClassPtr))
         {
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
             // Rethrows any exception raised by the native constructor as a managed exception, so a
             // failed construction does not pass silently.
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         static FieldOffsetAttribute()
@@ -31,14 +31,14 @@ namespace Cpp2IlInjected
             // The class pointer must be resolved before any field or method lookup below, because
             // each lookup takes it as input; a type, namespace or assembly rename on the native
             // side leaves it unresolved.
-            Il2CppInterop.Runtime.Il2CppClassPointerStore<FieldOffsetAttribute>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Facepunch.Unity.dll", "Cpp2IlInjected", "FieldOffsetAttribute");
+            Il2CppClassPointerStore<FieldOffsetAttribute>.NativeClassPtr = IL2CPP.GetIl2CppClass("Facepunch.Unity.dll", "Cpp2IlInjected", "FieldOffsetAttribute");
             // Runs the native static initializer before the first instance is created or any field
             // is touched.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<FieldOffsetAttribute>.NativeClassPtr);
-            NativeFieldInfoPtr_Offset = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<FieldOffsetAttribute>.NativeClassPtr, "Offset");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FieldOffsetAttribute>.NativeClassPtr);
+            NativeFieldInfoPtr_Offset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FieldOffsetAttribute>.NativeClassPtr, "Offset");
             // Resolves the parameterless native constructor; the empty array means zero
             // parameters, so it must stay empty for the lookup to match.
-            NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<FieldOffsetAttribute>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { });
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FieldOffsetAttribute>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { });
         }
 
         /// <summary>
@@ -88,20 +88,20 @@ namespace Cpp2IlInjected
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
         [CallerCount(0)]
-        public unsafe AttributeAttribute() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<AttributeAttribute>.NativeClassPtr))
+        public unsafe AttributeAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AttributeAttribute>.NativeClassPtr))
         {
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         static AttributeAttribute()
         {
-            Il2CppInterop.Runtime.Il2CppClassPointerStore<AttributeAttribute>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Facepunch.Unity.dll", "Cpp2IlInjected", "AttributeAttribute");
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<AttributeAttribute>.NativeClassPtr);
-            NativeFieldInfoPtr_Name = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AttributeAttribute>.NativeClassPtr, "Name");
-            NativeFieldInfoPtr_RVA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AttributeAttribute>.NativeClassPtr, "RVA");
-            NativeFieldInfoPtr_Offset = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AttributeAttribute>.NativeClassPtr, "Offset");
-            NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AttributeAttribute>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+            Il2CppClassPointerStore<AttributeAttribute>.NativeClassPtr = IL2CPP.GetIl2CppClass("Facepunch.Unity.dll", "Cpp2IlInjected", "AttributeAttribute");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AttributeAttribute>.NativeClassPtr);
+            NativeFieldInfoPtr_Name = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AttributeAttribute>.NativeClassPtr, "Name");
+            NativeFieldInfoPtr_RVA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AttributeAttribute>.NativeClassPtr, "RVA");
+            NativeFieldInfoPtr_Offset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AttributeAttribute>.NativeClassPtr, "Offset");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AttributeAttribute>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
         }
 
         public AttributeAttribute(nint pointer) : base(pointer)
@@ -165,18 +165,18 @@ namespace Cpp2IlInjected
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
         [CallerCount(0)]
-        public unsafe MetadataOffsetAttribute() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<MetadataOffsetAttribute>.NativeClassPtr))
+        public unsafe MetadataOffsetAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MetadataOffsetAttribute>.NativeClassPtr))
         {
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         static MetadataOffsetAttribute()
         {
-            Il2CppInterop.Runtime.Il2CppClassPointerStore<MetadataOffsetAttribute>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Facepunch.Unity.dll", "Cpp2IlInjected", "MetadataOffsetAttribute");
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<MetadataOffsetAttribute>.NativeClassPtr);
-            NativeFieldInfoPtr_Offset = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MetadataOffsetAttribute>.NativeClassPtr, "Offset");
-            NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MetadataOffsetAttribute>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+            Il2CppClassPointerStore<MetadataOffsetAttribute>.NativeClassPtr = IL2CPP.GetIl2CppClass("Facepunch.Unity.dll", "Cpp2IlInjected", "MetadataOffsetAttribute");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MetadataOffsetAttribute>.NativeClassPtr);
+            NativeFieldInfoPtr_Offset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MetadataOffsetAttribute>.NativeClassPtr, "Offset");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MetadataOffsetAttribute>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
         }
 
         public MetadataOffsetAttribute(nint pointer) : base(pointer)
@@ -209,18 +209,18 @@ namespace Cpp2IlInjected
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
         [CallerCount(0)]
-        public unsafe TokenAttribute() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<TokenAttribute>.NativeClassPtr))
+        public unsafe TokenAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TokenAttribute>.NativeClassPtr))
         {
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         static TokenAttribute()
         {
-            Il2CppInterop.Runtime.Il2CppClassPointerStore<TokenAttribute>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Facepunch.Unity.dll", "Cpp2IlInjected", "TokenAttribute");
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<TokenAttribute>.NativeClassPtr);
-            NativeFieldInfoPtr_Token = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<TokenAttribute>.NativeClassPtr, "Token");
-            NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<TokenAttribute>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+            Il2CppClassPointerStore<TokenAttribute>.NativeClassPtr = IL2CPP.GetIl2CppClass("Facepunch.Unity.dll", "Cpp2IlInjected", "TokenAttribute");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TokenAttribute>.NativeClassPtr);
+            NativeFieldInfoPtr_Token = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TokenAttribute>.NativeClassPtr, "Token");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TokenAttribute>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
         }
 
         public TokenAttribute(nint pointer) : base(pointer)
@@ -252,25 +252,25 @@ namespace Cpp2IlInjected
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_String_0;
 
         [CallerCount(0)]
-        public unsafe AnalysisFailedException(string message) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<AnalysisFailedException>.NativeClassPtr))
+        public unsafe AnalysisFailedException(string message) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnalysisFailedException>.NativeClassPtr))
         {
             // A one-slot argument array on the stack holds the single string argument passed to
             // the native constructor.
             nint* args = stackalloc nint[1];
             // The message is converted to a native string before the call; the native constructor
             // receives that pointer as its only argument.
-            args[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(message);
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+            args[0] = IL2CPP.ManagedStringToIl2Cpp(message);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         static AnalysisFailedException()
         {
-            Il2CppInterop.Runtime.Il2CppClassPointerStore<AnalysisFailedException>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Facepunch.Unity.dll", "Cpp2IlInjected", "AnalysisFailedException");
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<AnalysisFailedException>.NativeClassPtr);
+            Il2CppClassPointerStore<AnalysisFailedException>.NativeClassPtr = IL2CPP.GetIl2CppClass("Facepunch.Unity.dll", "Cpp2IlInjected", "AnalysisFailedException");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AnalysisFailedException>.NativeClassPtr);
             // The parameter type list must name exactly one string parameter, or the lookup
             // resolves to no method and the constructor call above has nothing to invoke.
-            NativeMethodInfoPtr__ctor_Public_Void_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AnalysisFailedException>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { Il2CppInterop.Runtime.IL2CPP.RenderTypeName<string>(false) });
+            NativeMethodInfoPtr__ctor_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AnalysisFailedException>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { IL2CPP.RenderTypeName<string>(false) });
         }
 
 
