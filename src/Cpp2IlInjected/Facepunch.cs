@@ -53,13 +53,13 @@ namespace Cpp2IlInjected
         {
             get
             {
-                var from = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The field offset is looked up from the native runtime on every access rather
                 // than cached, so it always matches the loaded class layout.
-                var to = from + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Offset);
+                var fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Offset);
                 // The native field holds a pointer to a runtime string object; that pointer is
                 // read here and converted into a new managed string.
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)to);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldPtr);
             }
             set
             {
@@ -112,9 +112,9 @@ namespace Cpp2IlInjected
         {
             get
             {
-                var from = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var to = from + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name);
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)to);
+                var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Name);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldPtr);
             }
             set
             {
@@ -127,9 +127,9 @@ namespace Cpp2IlInjected
         {
             get
             {
-                var from = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var to = from + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RVA);
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)to);
+                var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RVA);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldPtr);
             }
             set
             {
@@ -142,9 +142,9 @@ namespace Cpp2IlInjected
         {
             get
             {
-                var from = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var to = from + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Offset);
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)to);
+                var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Offset);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldPtr);
             }
             set
             {
@@ -187,9 +187,9 @@ namespace Cpp2IlInjected
         {
             get
             {
-                var from = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var to = from + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Offset);
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)to);
+                var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Offset);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldPtr);
             }
             set
             {
@@ -231,9 +231,9 @@ namespace Cpp2IlInjected
         {
             get
             {
-                var from = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                var to = from + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Token);
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)to);
+                var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                var fieldPtr = thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Token);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldPtr);
             }
             set
             {
