@@ -7,7 +7,7 @@ using Xunit;
 namespace Facepunch.Unity.Tests;
 
 /// <summary>
-/// The rules that every job rests on.
+/// The rules that every wrapper rests on.
 /// </summary>
 public class RuleTests
 {

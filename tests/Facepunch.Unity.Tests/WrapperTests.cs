@@ -8,10 +8,10 @@ using Xunit;
 namespace Facepunch.Unity.Tests;
 
 /// <summary>
-/// One test a job of shared/JOBS.md, through the wrappers as mod code uses them, against the
-/// native stand-in in stubs/.
+/// One test per wrapper class, through the wrappers as mod code uses them, against the native
+/// stand-in in stubs/.
 /// </summary>
-public class JobTests
+public class WrapperTests
 {
     [Fact]
     public void Cpp2IlInjectedAttributes_KeepTheirStringFieldsInNativeMemory()
@@ -155,10 +155,10 @@ public class JobTests
 }
 
 /// <summary>
-/// The jobs whose wrappers keep native static state; a collection does not run in parallel.
+/// The wrappers that keep native static state; a collection does not run in parallel.
 /// </summary>
 [Collection("Native static state")]
-public class StaticStateJobTests
+public class StaticStateWrapperTests
 {
     [Fact]
     public void BuildInfo_CurrentHoldsScmAndBuildThroughNativeAccessors()
