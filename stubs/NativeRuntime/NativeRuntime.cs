@@ -131,11 +131,11 @@ internal static unsafe partial class NativeRuntime
     {
         if (text == null)
             return IntPtr.Zero;
-        var obj = (IntPtr)NativeMemory.AllocZeroed((nuint)(HeaderSize + sizeof(int) + 2 * text.Length));
+        var obj = (IntPtr)NativeMemory.AllocZeroed((nuint)(HeaderSize + sizeof(int) + sizeof(char) * text.Length));
         *(IntPtr*)obj = StringType.Handle;
         *(int*)(obj + HeaderSize) = text.Length;
         fixed (char* chars = text)
-            Buffer.MemoryCopy(chars, (void*)(obj + HeaderSize + sizeof(int)), 2 * text.Length, 2 * text.Length);
+            Buffer.MemoryCopy(chars, (void*)(obj + HeaderSize + sizeof(int)), sizeof(char) * text.Length, sizeof(char) * text.Length);
         return obj;
     }
 
